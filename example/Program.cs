@@ -25,21 +25,26 @@ namespace DraveLin {
             PEDefaults ds = new PEDefaults();
             ds.ReadXml(path);
             Console.WriteLine("Read " + path);
-            Console.WriteLine("Options: " + ds.Options.Count + " row(s)");
-            foreach (PEDefaults.OptionsRow row in ds.Options) {
-                Console.WriteLine("  ExcvStages " + row.ExcvStages + ", " + ds.Options.SCDColumn.Caption + " " + row.SCD + ", Color " + row.Color);
-            }
-            Console.WriteLine("Defaults: " + ds.Defaults.Count + " row(s)");
-            foreach (PEDefaults.DefaultsRow row in ds.Defaults) {
-                Console.WriteLine("  ColH " + row.ColH + ", WallT " + row.WallT + ", SlabT " + row.SlabT);
-            }
-            Console.WriteLine("TaskSettings: " + ds.TaskSettings.Count + " row(s)");
-            foreach (PEDefaults.TaskSettingsRow row in ds.TaskSettings) {
-                Console.WriteLine("  " + row.Id + ": " + row.Item);
-            }
-            Console.WriteLine("Colors: " + ds.Colors.Count + " row(s)");
-            foreach (PEDefaults.ColorsRow row in ds.Colors) {
-                Console.WriteLine("  CR,CG,CB " + row.CR + "," + row.CG + "," + row.CB + ", WR,WG,WB " + row.WR + "," + row.WG + "," + row.WB);
+            try {
+                Console.WriteLine("Options: " + ds.Options.Count + " row(s)");
+                foreach (PEDefaults.OptionsRow row in ds.Options) {
+                    Console.WriteLine("  ExcvStages " + row.ExcvStages + ", " + ds.Options.SCDColumn.Caption + " " + row.SCD + ", Color " + row.Color);
+                }
+                Console.WriteLine("Defaults: " + ds.Defaults.Count + " row(s)");
+                foreach (PEDefaults.DefaultsRow row in ds.Defaults) {
+                    Console.WriteLine("  ColH " + row.ColH + ", WallT " + row.WallT + ", SlabT " + row.SlabT);
+                }
+                Console.WriteLine("TaskSettings: " + ds.TaskSettings.Count + " row(s)");
+                foreach (PEDefaults.TaskSettingsRow row in ds.TaskSettings) {
+                    Console.WriteLine("  " + row.Id + ": " + row.Item);
+                }
+                Console.WriteLine("Colors: " + ds.Colors.Count + " row(s)");
+                foreach (PEDefaults.ColorsRow row in ds.Colors) {
+                    Console.WriteLine("  CR,CG,CB " + row.CR + "," + row.CG + "," + row.CB + ", WR,WG,WB " + row.WR + "," + row.WG + "," + row.WB);
+                }
+            } catch (StrongTypingException e) {
+                Console.Error.WriteLine(e.Message);
+                Environment.ExitCode = 1;
             }
         }
     }
